@@ -208,7 +208,7 @@ namespace EvtaNia
                                     int nbFree = nb - nbUsed;
                                     string descNb = string.Format("{0} {1}", nb, type == "C" ? "(concurrent)" : "");
 
-                                    dataGridViewLicences.Rows.Add(new object[] { activationKey, validDesc, descNb, nbFree, nbUsedAsStr, validFromAsStr, validToAsStr, Bundle, moduleVersion, modules });
+                                    dataGridViewLicences.Rows.Add(new object[] { activationKey, validDesc, descNb, nbUsedAsStr, nbFree, validFromAsStr, validToAsStr, Bundle, moduleVersion, modules });
                                 }
                                 else
                                 {
@@ -462,9 +462,9 @@ namespace EvtaNia
         private void DataGridViewLicences_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
         {
             int currentActivationRowIndex = -1;
-            if (e.StateChanged == DataGridViewElementStates.Selected)
+            if (dataGridViewLicences.SelectedRows.Count > 0)
             {
-                currentActivationRowIndex = e.Row.Index;
+                currentActivationRowIndex = dataGridViewLicences.SelectedRows[0].Index;
             }
             UpdateUIButtons(currentActivationRowIndex);
         }

@@ -203,6 +203,17 @@ namespace ServiceLibrary {
     }
 }
 
+[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+[System.ServiceModel.ServiceContractAttribute()]
+public interface IServiceLicenseServer {
+    
+    [System.ServiceModel.OperationContractAttribute()]
+    global::ServiceLibrary.DataContractLicenseServer LicenseServerCommand(string command, string param);
+    
+    [System.ServiceModel.OperationContractAttribute()]
+    int Command(string cmd, string param, out int resultVersion, out string resultInfo);
+}
+
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 public class ServiceLicenseServerClient : System.ServiceModel.ClientBase<global::IServiceLicenseServer>, global::IServiceLicenseServer {

@@ -1,0 +1,9 @@
+namespace EvtaNia
+{
+    internal enum KillAction
+    {
+        Unlock,
+        ReleaseAndLock,
+        Forget
+    }
+}
