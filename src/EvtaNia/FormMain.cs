@@ -122,7 +122,7 @@ namespace EvtaNia
                                 }
                                 bool isPartialConnection = (int.Parse(nbSec) > PartialConectionTimeout);
                                 DateTime dateTime = new DateTime(0).AddSeconds(int.Parse(nbSec));
-                                dataGridViewConnections.Rows.Add(new object[] { serialNumber, description, ip, userName, dateTime.ToString("HH:mm:ss"), usedBundle, usedModules, GetConnectionDesc(isConnected, isPartialConnection), GetActionDesc(isConnected, isPartialConnection) });
+                                dataGridViewConnections.Rows.Add(new object[] { serialNumber, description, ip, userName, (dateTime - new DateTime(0)).ToString(), usedBundle, usedModules, GetConnectionDesc(isConnected, isPartialConnection), GetActionDesc(isConnected, isPartialConnection) });
                                 if ((isConnected) || (isPartialConnection))
                                 {
                                     dataGridViewConnections.Rows[dataGridViewConnections.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.FromArgb(150, 150, 150);
@@ -378,6 +378,7 @@ namespace EvtaNia
             {
                 SetConnectToolStripSplitConnectLabel();
                 SaveToXMLFile(paramFilepath);
+                serverNameInFile = serverName;
             }
         }
 

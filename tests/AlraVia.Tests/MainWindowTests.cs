@@ -59,20 +59,30 @@ namespace AlraVia.Tests
         public void ChooseServerOkRelabelsConnectAndKeepsTheNameAndCancelChangesNothing()
         {
             Start();
-            foreach (string button in new[] { "buttonCancel", "buttonOK" })
-            {
-                Answer(f => f is FormSelectServer, f =>
-                {
-                    Control<TextBox>(f, "textBoxServerName").Text = "licsrv02";
-                    Control<Button>(f, button).PerformClick();
-                });
-                ((ToolStripMenuItem)((ToolStripSplitButton)Item("connecttoolStripSplitConnect")).DropDownItems["chooseServerToolStripMenuItem"]).PerformClick();
-                Assert.Equal(button == "buttonOK" ? "licsrv02" : Dns.GetHostName(), form.serverName);
-            }
+            ChooseServer("licsrv02", "buttonCancel");
+            Assert.Equal(Dns.GetHostName(), form.serverName);
+            ChooseServer("licsrv02", "buttonOK");
             Assert.Equal("Connect to \r\nlicsrv02", Item("connecttoolStripSplitConnect").Text);
 
             Start();
             Assert.Equal("licsrv02", form.serverName);
+
+            // Back to the name that AlraVia.xml held at the start.
+            ChooseServer("licsrv03", "buttonOK");
+            ChooseServer("licsrv02", "buttonOK");
+            Assert.Equal("Connect to \r\nlicsrv02", Item("connecttoolStripSplitConnect").Text);
+            Start();
+            Assert.Equal("licsrv02", form.serverName);
+        }
+
+        void ChooseServer(string name, string button)
+        {
+            Answer(f => f is FormSelectServer, f =>
+            {
+                Control<TextBox>(f, "textBoxServerName").Text = name;
+                Control<Button>(f, button).PerformClick();
+            });
+            ((ToolStripMenuItem)((ToolStripSplitButton)Item("connecttoolStripSplitConnect")).DropDownItems["chooseServerToolStripMenuItem"]).PerformClick();
         }
     }
 }
