@@ -378,7 +378,6 @@ namespace EvtaNia
             {
                 SetConnectToolStripSplitConnectLabel();
                 SaveToXMLFile(paramFilepath);
-                serverNameInFile = serverName;
             }
         }
 
@@ -593,6 +592,7 @@ namespace EvtaNia
             try
             {
                 xDoc.Save(xmlFilePath);
+                serverNameInFile = serverName;
                 return true;
             }
             catch (Exception e)
