@@ -303,7 +303,7 @@ namespace EvtaNia
             this.toolStripButtonOptions.Name = "toolStripButtonOptions";
             this.toolStripButtonOptions.Size = new System.Drawing.Size(122, 90);
             this.toolStripButtonOptions.Text = "Options";
-            this.toolStripButtonOptions.Click += new System.EventHandler(this.ToolStripButtonConnect_Click);
+            this.toolStripButtonOptions.Click += new System.EventHandler(this.ToolStripButtonOptions_Click);
             // 
             // toolStripButtonQuit
             // 

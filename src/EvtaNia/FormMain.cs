@@ -349,7 +349,7 @@ namespace EvtaNia
 
         // event and callbacks:
 
-        private void ToolStripButtonConnect_Click(object sender, EventArgs e)
+        private void ToolStripButtonOptions_Click(object sender, EventArgs e)
         {
             using (FormOptions form = new FormOptions(this))
             {
