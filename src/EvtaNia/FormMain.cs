@@ -110,10 +110,10 @@ namespace EvtaNia
                             string ip = contentConnectionInfos[3];
                             string userName = contentConnectionInfos[4];
                             string nbSec = contentConnectionInfos[5];
-                            bool isConnected = (contentConnectionInfos[6] == "True");
+                            bool isLockedOut = (contentConnectionInfos[6] == "True");
 
 
-                            if (!(OptionHideLockedOutUsers && isConnected))
+                            if (!(OptionHideLockedOutUsers && isLockedOut))
                             {
                                 string description = string.Empty;
                                 if (contentConnectionInfos.Length >= 8)
@@ -122,8 +122,8 @@ namespace EvtaNia
                                 }
                                 bool isPartialConnection = (int.Parse(nbSec) > PartialConectionTimeout);
                                 DateTime dateTime = new DateTime(0).AddSeconds(int.Parse(nbSec));
-                                dataGridViewConnections.Rows.Add(new object[] { serialNumber, description, ip, userName, (dateTime - new DateTime(0)).ToString(), usedBundle, usedModules, GetConnectionDesc(isConnected, isPartialConnection), GetActionDesc(isConnected, isPartialConnection) });
-                                if ((isConnected) || (isPartialConnection))
+                                dataGridViewConnections.Rows.Add(new object[] { serialNumber, description, ip, userName, (dateTime - new DateTime(0)).ToString(), usedBundle, usedModules, GetConnectionDesc(isLockedOut, isPartialConnection), GetActionDesc(isLockedOut, isPartialConnection) });
+                                if ((isLockedOut) || (isPartialConnection))
                                 {
                                     dataGridViewConnections.Rows[dataGridViewConnections.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.FromArgb(150, 150, 150);
                                 }
