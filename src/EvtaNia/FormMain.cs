@@ -411,11 +411,11 @@ namespace EvtaNia
                 foreach (DataGridViewRow dataGridViewRow in this.dataGridViewLicences.SelectedRows)
                 {
                     string activationKey = dataGridViewRow.Cells[0].Value as string;
-                    string validationDesc = dataGridViewRow.Cells[7].Value as string;
+                    string bundleName = dataGridViewRow.Cells[7].Value as string;
                     if (System.Windows.Forms.MessageBox.Show(
                             string.Format("WARNING: Please consult appropriate documentation before removing an activation key.\n\nProceed with removal of activation key #{0}?\n\nName: {1}\nKey: {2}",
                                 dataGridViewRow.Index + 1, 
-                                validationDesc, 
+                                bundleName, 
                                 activationKey), 
                             "Confirm activation key removal", 
                             System.Windows.Forms.MessageBoxButtons.YesNo, 
