@@ -121,8 +121,7 @@ namespace EvtaNia
                                     description = contentConnectionInfos[7];
                                 }
                                 bool isPartialConnection = (int.Parse(nbSec) > PartialConectionTimeout);
-                                DateTime dateTime = new DateTime(0).AddSeconds(int.Parse(nbSec));
-                                dataGridViewConnections.Rows.Add(new object[] { serialNumber, description, ip, userName, (dateTime - new DateTime(0)).ToString(), usedBundle, usedModules, GetConnectionDesc(isLockedOut, isPartialConnection), GetActionDesc(isLockedOut, isPartialConnection) });
+                                dataGridViewConnections.Rows.Add(new object[] { serialNumber, description, ip, userName, TimeSpan.FromSeconds(int.Parse(nbSec)).ToString(), usedBundle, usedModules, GetConnectionDesc(isLockedOut, isPartialConnection), GetActionDesc(isLockedOut, isPartialConnection) });
                                 if ((isLockedOut) || (isPartialConnection))
                                 {
                                     dataGridViewConnections.Rows[dataGridViewConnections.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.FromArgb(150, 150, 150);
@@ -177,7 +176,6 @@ namespace EvtaNia
                             }
                             if ((!OptionHideInvalidActivations) || (valid == "V"))
                             {
-                                DateTime dt;
                                 if ((valid == "V") || (valid == "I"))
                                 {
                                     string validFromAsStr = "";
@@ -185,8 +183,7 @@ namespace EvtaNia
                                     {
                                         try
                                         {
-                                            dt = System.DateTime.Parse(validFrom);
-                                            validFromAsStr = dt.ToShortDateString();
+                                            validFromAsStr = System.DateTime.Parse(validFrom).ToShortDateString();
                                         }
                                         catch (Exception _ex)
                                         {
@@ -216,7 +213,7 @@ namespace EvtaNia
                                 }
                                 if (valid == "V")
                                 {
-                                    if (int.Parse(nbUsedAsStr) == 0)
+                                    if (nbUsed == 0)
                                     {
                                         dataGridViewLicences.Rows[dataGridViewLicences.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.Red;
                                     }
