@@ -122,7 +122,7 @@ namespace EvtaNia
                                 }
                                 bool isPartialConnection = (int.Parse(nbSec) > PartialConectionTimeout);
                                 dataGridViewConnections.Rows.Add(new object[] { serialNumber, description, ip, userName, TimeSpan.FromSeconds(int.Parse(nbSec)).ToString(), usedBundle, usedModules, GetConnectionDesc(isLockedOut, isPartialConnection), GetActionDesc(isLockedOut, isPartialConnection) });
-                                if ((isLockedOut) || (isPartialConnection))
+                                if (isLockedOut || isPartialConnection)
                                 {
                                     dataGridViewConnections.Rows[dataGridViewConnections.Rows.Count - 1].DefaultCellStyle.ForeColor = Color.FromArgb(150, 150, 150);
                                 }
@@ -144,9 +144,9 @@ namespace EvtaNia
                             string activationKey = contentLicenceInfos[0];
                             string type = contentLicenceInfos[1];
                             string valid = contentLicenceInfos[2];
-                            int nb = (int.Parse(contentLicenceInfos[3]));
-                            string nbUsedAsStr = (contentLicenceInfos[4]);
-                            int nbUsed = (int.Parse(nbUsedAsStr));
+                            int nb = int.Parse(contentLicenceInfos[3]);
+                            string nbUsedAsStr = contentLicenceInfos[4];
+                            int nbUsed = int.Parse(nbUsedAsStr);
                             string modules = contentLicenceInfos[5];
                             string Bundle = contentLicenceInfos[6];
                             string validFrom = contentLicenceInfos[7];
@@ -320,11 +320,11 @@ namespace EvtaNia
             switch (action)
             {
                 case KillAction.Unlock:
-                    cmd = (STR_Disconnect);
+                    cmd = STR_Disconnect;
                     question = string.Format("Do you really want to unlock {0} ({1})?", userName, serialNb);
                     break;
                 case KillAction.ReleaseAndLock:
-                    cmd = ("Kill");
+                    cmd = "Kill";
                     question = string.Format("Do you really want to release and lock {0} ({1})?", userName, serialNb);
                     break;
                 case KillAction.Forget:
